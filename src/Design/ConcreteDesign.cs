@@ -89,7 +89,7 @@ namespace IrrigationDesign.Classes.Design
           // Under compression the axial stress offsets the bending tension, so ft is the net
           // tensile stress.
           ft = FCMc - FCNc ;
-           tv = t * (1 -   FCNc / FCNc);
+           tv = t * (1 -   FCNc / FCMc);
           // Same round-up-to-5 rule as the thickness: an exact multiple gains 5.
           tv = tv - (tv % 5) + 5; // round
 
@@ -121,7 +121,7 @@ namespace IrrigationDesign.Classes.Design
 
             // Under tension the axial stress adds to the bending tension.
             ft = FCMc + FCNc;
-            tv = t * (1 - FCNc / FCNc);
+            tv = t * (1 - FCNc / FCMc);
             tv=tv - (tv % 5) + 5; // round
 
             fct = Material.Concrete.Fct(tv, out eta);
@@ -205,6 +205,7 @@ namespace IrrigationDesign.Classes.Design
                                 {
                                     j = reader.GetDouble(1);
                                 }
+                                reader.Close();
                             }
 
                             // Below 2.65 the section is too thin for the moment. The loop adds
@@ -398,6 +399,7 @@ namespace IrrigationDesign.Classes.Design
                                 {
                                     j = reader.GetDouble(1);
                                 }
+                                reader.Close();
 
                                 report += "d = " + d + " cm \r\n";
                                 report += ("C1 = " + c1 + "\r\n");
@@ -589,6 +591,7 @@ namespace IrrigationDesign.Classes.Design
                                     {
                                         j = reader.GetDouble(1);
                                     }
+                                    reader.Close();
 
                                     report += "d = " + d + " cm \r\n";
                                     report += ("C1 = " + c1 + "\r\n");

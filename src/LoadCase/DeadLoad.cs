@@ -8,11 +8,10 @@ namespace IrrigationDesign.Classes.LoadCase
     public class DeadLoad
     {
         /// <summary>
-        /// These static fields are evaluated once when DeadLoad is first used. They do not follow
-        /// later design changes.
+        /// Computed on every read, so they follow the current design.
         /// </summary>
-        private static double Htotal = Design.StrucDesign.h + Design.StrucDesign.t1;
-        private static double Stotal = Design.HydDesign.NoOfVents * Design.StrucDesign.s + Design.StrucDesign.t2;
+        private static double Htotal { get { return Design.StrucDesign.h + Design.StrucDesign.t1; } }
+        private static double Stotal { get { return Design.HydDesign.NoOfVents * Design.StrucDesign.s + Design.StrucDesign.t2; } }
 
         
 
@@ -76,10 +75,9 @@ namespace IrrigationDesign.Classes.LoadCase
 
 
         /// <summary>
-        /// Net concrete area: the gross section minus the vent openings. This is also fixed at
-        /// first use.
+        /// Net concrete area: the gross section minus the vent openings.
         /// </summary>
-        private static double Ac = Htotal * Stotal - Design.HydDesign.NoOfVents * Design.HydDesign.h * Design.HydDesign.s;
+        private static double Ac { get { return Htotal * Stotal - Design.HydDesign.NoOfVents * Design.HydDesign.h * Design.HydDesign.s; } }
             
         public static double OwnWeight
         {

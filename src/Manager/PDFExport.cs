@@ -26,7 +26,7 @@ namespace IrrigationDesign.Classes.Manager
 
                     // An unregistered family name gives an undefined index, and iTextSharp then
                     // falls back to its default font.
-                    Font bodyFont = new Font(Font.GetFamilyIndex("Segon UI"), 14, Font.ITALIC, BaseColor.DARK_GRAY);
+                    Font bodyFont = new Font(Font.GetFamilyIndex("Segon UI"), 14, Font.ITALIC, BaseColor.DarkGray);
 
                     using (Document doc = new Document(PageSize.A4, 40, 40, 30, 3))
                     {

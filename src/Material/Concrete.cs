@@ -68,7 +68,7 @@ namespace IrrigationDesign.Classes.Material
 
         /// <summary>
         /// Divides Fctr by a factor eta chosen by thickness band: up to 10 → 1, up to 20 → 1.3, up
-        /// to 40 → 1.6, 60 and above → 1.7.
+        /// to 40 → 1.6, above 40 → 1.7.
         /// </summary>
         public static double Fct(double tv,out double eta)
         {
@@ -86,8 +86,7 @@ namespace IrrigationDesign.Classes.Material
             {
                 eta = 1.6;
             }
-
-            if (tv >= 60)
+            else
             {
                 eta = 1.7;
             }
