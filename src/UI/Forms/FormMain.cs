@@ -151,6 +151,7 @@ namespace IrrigationDesign.UI.Forms
 
         private void buttonCalculate_Click(object sender, EventArgs e)
         {
+            textReport.Clear();
             ApplyAndRun(() => textReport.Text = Report());
         }
 

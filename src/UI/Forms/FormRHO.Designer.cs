@@ -63,14 +63,14 @@ namespace IrrigationDesign.UI.Forms
             // 
             // textRho
             // 
-            this.textRho.Location = new System.Drawing.Point(190, 60);
+            this.textRho.Location = new System.Drawing.Point(210, 60);
             this.textRho.Name = "textRho";
             this.textRho.Size = new System.Drawing.Size(70, 20);
             this.textRho.TabIndex = 3;
             // 
             // buttonOK
             // 
-            this.buttonOK.Location = new System.Drawing.Point(104, 95);
+            this.buttonOK.Location = new System.Drawing.Point(124, 95);
             this.buttonOK.Name = "buttonOK";
             this.buttonOK.Size = new System.Drawing.Size(75, 23);
             this.buttonOK.TabIndex = 4;
@@ -80,7 +80,7 @@ namespace IrrigationDesign.UI.Forms
             // buttonCancel
             // 
             this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.buttonCancel.Location = new System.Drawing.Point(185, 95);
+            this.buttonCancel.Location = new System.Drawing.Point(205, 95);
             this.buttonCancel.Name = "buttonCancel";
             this.buttonCancel.Size = new System.Drawing.Size(75, 23);
             this.buttonCancel.TabIndex = 5;
@@ -90,7 +90,7 @@ namespace IrrigationDesign.UI.Forms
             // 
             this.AcceptButton = this.buttonOK;
             this.CancelButton = this.buttonCancel;
-            this.ClientSize = new System.Drawing.Size(274, 130);
+            this.ClientSize = new System.Drawing.Size(294, 130);
             this.Controls.Add(this.labelNj);
             this.Controls.Add(this.labelMj);
             this.Controls.Add(this.labelRho);
