@@ -72,8 +72,8 @@ namespace IrrigationDesign.Classes
                 double Vus = HydDesign.Vus;
                 double Vcul = CanalSection.Vcul;
 
-                // hL = Kr·Vus²/(2g) + Vcul²/(2g)·(Ken + Kex + Kf), with g = 9.81. The formula uses
-                // CanalSection.Vcul, while the report prints HydDesign.VculAct.
+                // hL = Kr·Vus²/(2g) + Vcul²/(2g)·(Ken + Kex + Kf), with g = 9.81. The formula and the
+                // report both use CanalSection.Vcul.
                 return Round((0.5 * Kr * Vus * Vus / 9.81) + (0.5 * Vcul * Vcul * (Ken + Kex + RoadSection.Kf) /
                     9.81));
             }
@@ -104,9 +104,9 @@ namespace IrrigationDesign.Classes
 
             // A head loss above 0.20 m is reported as unsafe.
             if (hl > 0.2)
-                s += "\thL = Kr×Vus²/(2g) + Vcul²/(2g)×[Ken + Kex + Kf ]  = \r\n\t" + string.Format("{0}×{1}²/(2g) + {2}²/(2g)×[{3} + {4} + {5}] \r\n\t= {6} m   ---> > 0.20 m ( unsafe )\r\n", Kr, HydDesign.Vus, HydDesign.VculAct, Ken, Kex, RoadSection.Kf, hl);
+                s += "\thL = Kr×Vus²/(2g) + Vcul²/(2g)×[Ken + Kex + Kf ]  = \r\n\t" + string.Format("{0}×{1}²/(2g) + {2}²/(2g)×[{3} + {4} + {5}] \r\n\t= {6} m   ---> > 0.20 m ( unsafe )\r\n", Kr, HydDesign.Vus, CanalSection.Vcul, Ken, Kex, RoadSection.Kf, hl);
             else
-                s += "\thL = Kr×Vus²/(2g) + Vcul²/(2g)×[Ken + Kex + Kf ]  \r\n\t= " + string.Format("{0}×{1}²/(2g) + {2}²/(2g)×[{3} + {4} + {5}] \r\n\t= {6} m   ---> <= 0.20 m (safe)  \r\n", Kr, HydDesign.Vus, HydDesign.VculAct, Ken, Kex, RoadSection.Kf, hl);
+                s += "\thL = Kr×Vus²/(2g) + Vcul²/(2g)×[Ken + Kex + Kf ]  \r\n\t= " + string.Format("{0}×{1}²/(2g) + {2}²/(2g)×[{3} + {4} + {5}] \r\n\t= {6} m   ---> <= 0.20 m (safe)  \r\n", Kr, HydDesign.Vus, CanalSection.Vcul, Ken, Kex, RoadSection.Kf, hl);
 
             // ToUpper leaves the spaced heading text in capitals.
             s += "\r\n\t\t====== H y d r a u l i c  d e s i g n  c o m p l e t e d =======\r\n\r\n".ToUpper();

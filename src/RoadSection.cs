@@ -152,8 +152,8 @@ namespace IrrigationDesign.Classes
                 }
 
 
-                RetVal += string.Format("\tL = {0} + 2×{1} + 2×{2}×({3} - {4}) + 0.3 + 0.3  = {5} m\r\n", RoadWidth, D1, Z, RoadLevel, 
-                                        Design.HydDesign.CuvlertSurfaceLevel,  TotalCulvertLength);
+                RetVal += string.Format("\tL = {0} + {1} + {2} + 2×{3}×({4} - {5}) + 0.3 + 0.3  = {6} m\r\n", RoadWidth, D1, D2, Z, RoadLevel, 
+                                        CanalSection.BermLevel,  TotalCulvertLength);
                 RetVal += string.Format("\tKf = (f×L)/(4×R) = ({0}×{1})/(4×{2}) = {3} \r\n", FrictionCoefficient, TotalCulvertLength, R, Kf);
 
                 return RetVal;

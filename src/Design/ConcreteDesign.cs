@@ -188,7 +188,7 @@ namespace IrrigationDesign.Classes.Design
 
                             // Between the two limits, j comes from the C1J table and not from a
                             // formula.
-                            if (c1 < 4.85 && c1 > 2.65)
+                            if (c1 < 4.85 && c1 >= 2.65)
                             {
                                 conncetion.Open();
                                 command = conncetion.CreateCommand();
@@ -212,7 +212,7 @@ namespace IrrigationDesign.Classes.Design
                             // thickness and computes d and c1 again until c1 reaches 2.65.
                             if (c1 < 2.65)
                             {
-                                __t += 5;
+                                __t = 5;
                                 continue;
                             }
                             else
@@ -250,6 +250,7 @@ namespace IrrigationDesign.Classes.Design
                         {
                             Bcr = reader.GetDouble(0);
                         }
+                        reader.Close();
 
 
                         // M in t.m times 100000 gives kg.cm. The 1.5 factor scales the moment
@@ -289,19 +290,21 @@ namespace IrrigationDesign.Classes.Design
                         report += " t = √M/b×3.0 - 2 " + tMin_ + " cm\r\n";
 
                         double fb, ft = 0, fct = 0;
+                        string check;
                         // Thickness grows while the net tensile stress exceeds the allowed Fct.
                         // The design then goes on with the first thickness that passes.
                         while (true)
                         {
                             tMin_ = tMin_ + t;
-                            CheckStressCompression(M, N, tMin_, out fb, out ft, out fct, out report);
+                            CheckStressCompression(M, N, tMin_, out fb, out ft, out fct, out check);
+                            report += check;
 
                             if (ft > fct)
                             {
                                
-                                t += 5;
+                                t = 5;
                                 report += "ft > fct unsafe stress \r\n";
-                                report += "increase dimension   t = " + tMin_ + t + " cm \r\n";
+                                report += "increase dimension   t = " + (tMin_ + t) + " cm \r\n";
                             }
                             else
                             {
@@ -379,7 +382,7 @@ namespace IrrigationDesign.Classes.Design
                                 j = 0.826;
                             }
 
-                            if (c1 < 4.85 && c1 > 2.65)
+                            if (c1 < 4.85 && c1 >= 2.65)
                             {
                                 if (conncetion.State != System.Data.ConnectionState.Open)
                                 {
@@ -408,7 +411,7 @@ namespace IrrigationDesign.Classes.Design
 
                             if (c1 < 2.65)
                             {
-                                t_ += 5;
+                                t_ = 5;
                                 continue;
                             }
                             else
@@ -439,6 +442,7 @@ namespace IrrigationDesign.Classes.Design
                         {
                             Bcr = reader.GetDouble(0);
                         }
+                        reader.Close();
                         conncetion.Close();
 
                         // The axial compression reduces the steel needed, so its share
@@ -465,17 +469,19 @@ namespace IrrigationDesign.Classes.Design
                         report += " t = √M/b×3.0 + 4 " + tMinJ + " cm\r\n";
 
                         double fb, ft = 0, fct = 0;
+                        string check;
                         while (true)
                         {
                             tMinJ = tMinJ + t;
-                            CheckStressTension(M, N, tMinJ, out fb, out ft, out fct, out report);
+                            CheckStressTension(M, N, tMinJ, out fb, out ft, out fct, out check);
+                            report += check;
 
                             if (ft > fct)
                             {
 
-                                t += 5;
+                                t = 5;
                                 report += "unsafe stress \r\n";
-                                report += "increase dimension   t = " + tMinJ + t + " cm \r\n";
+                                report += "increase dimension   t = " + (tMinJ + t) + " cm \r\n";
                             }
                             else
                             {
@@ -529,6 +535,8 @@ namespace IrrigationDesign.Classes.Design
                             {
                                 Bcr = reader.GetDouble(0);
                             }
+                            reader.Close();
+                            conncetion.Close();
 
                             // Each layer is sized on its own force, with the 1.5 and 1.15 factors,
                             // against the steel stress Fy×βcr.
@@ -571,7 +579,7 @@ namespace IrrigationDesign.Classes.Design
                                     j = 0.826;
                                 }
 
-                                if (c1 < 4.85 && c1 > 2.65)
+                                if (c1 < 4.85 && c1 >= 2.65)
                                 {
                                     if (conncetion.State != System.Data.ConnectionState.Open)
                                     {
@@ -600,7 +608,7 @@ namespace IrrigationDesign.Classes.Design
 
                                 if (c1 < 2.65)
                                 {
-                                    t_ += 5;
+                                    t_ = 5;
                                     continue;
                                 }
                                 else
@@ -629,6 +637,7 @@ namespace IrrigationDesign.Classes.Design
                             {
                                 Bcr = reader.GetDouble(0);
                             }
+                            reader.Close();
                             conncetion.Close();
 
                             // Tension adds the axial share to the moment steel, where compression

@@ -144,7 +144,7 @@ namespace IrrigationDesign.Classes.Design
                 if (HydDesign.Rectangle)
                 {
                     // A square section reduces to I2/I1 because h equals s there.
-                    return Round(I2 * HydDesign.h / (I1 * HydDesign.s));
+                    return Round(I2 * h / (I1 * s));
                 }
                 else
                 {

@@ -76,14 +76,14 @@ namespace IrrigationDesign.Classes.LoadCase
             }
         }
         /// <summary>
-        /// Dry soil above the water table plus submerged soil plus the water head h1 at unit
+        /// Dry soil above the water table plus submerged soil plus the water head h' at unit
         /// weight.
         /// </summary>
         public static double e1
         {
             get
             {
-                return Round(Ka * Soil.gama * h + Ka * Soil.gamaSub * h_ + h1);
+                return Round(Ka * Soil.gama * h + Ka * Soil.gamaSub * h_ + h_);
             }
         }
 
@@ -111,9 +111,9 @@ namespace IrrigationDesign.Classes.LoadCase
         public static string MakeReport()
         {
             string report = "\r\n-Wet Earth Pressure: \r\n";
-            report += "\te1 = Ka×gama×h + Ka×gamaSub×h' + h1"
-                    + string.Format(" = {0}×{1}×{2} + {0}×{3}×{4} + {5} \r\n\t" +
-                "= {6} t/m\r\n", Ka, Soil.gama, h, Soil.gamaSub, h_, h1, e1);
+            report += "\te1 = Ka×gama×h + Ka×gamaSub×h' + h'"
+                    + string.Format(" = {0}×{1}×{2} + {0}×{3}×{4} + {4} \r\n\t" +
+                "= {5} t/m\r\n", Ka, Soil.gama, h, Soil.gamaSub, h_, e1);
             report += "\te2 = e1 + Ka×gamaSub×h2 + h2" + string.Format
                         (" = {0} + {1}×{2}×{3} + {3} \r\n\t= {4} t/m\r\n", e1, Ka, Soil.gamaSub, h2, e2);
             report += "\teav = (e1+e2)/2.0 = " + string.Format("({0}+{1})/2.0 = {2} t/m'\r\n", e1, e2, eavg);

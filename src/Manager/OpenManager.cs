@@ -19,7 +19,7 @@ namespace IrrigationDesign.Classes.Manager
         {
             FilePath = filePath;
         }
-        public void Open()
+        public bool Open()
         {
             // XmlReader.Create throws for a missing file outside the try block, so that error
             // reaches the caller.
@@ -99,13 +99,15 @@ namespace IrrigationDesign.Classes.Manager
 
                     // Set last so the path is recorded only when every value parsed.
                     Manager.FilePath = FilePath;
+                    return true;
 
                 }
                 catch (Exception ex)
                 {
-                    // Errors are shown and swallowed, so the caller cannot tell whether the open
-                    // succeeded.
+                    // Errors are shown here; false tells the caller that the values set before the
+                    // error are not a whole project.
                     MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
                 }
             }
         }

@@ -64,6 +64,13 @@ namespace IrrigationDesign.Tests
             Assert.Contains("e > t/2 - cover  big eccentricity", report);
             Assert.Contains("As = 17.859  cm²", report);
             Assert.Contains("n = 9 Ø 16", report);
+
+            // The same instance goes on to a bending design that opens the connection for C1J.
+            ConcreteDesign design = new ConcreteDesign();
+            design.Design(2, 20, 5, 1.6, out report);
+            Concrete.Fcu = 100;
+            design.Design(12, 0, 5, 1.6, out report);
+            Assert.Contains("j = 0.817", report);
         }
 
         [Fact]

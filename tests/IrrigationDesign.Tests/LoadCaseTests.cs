@@ -54,22 +54,22 @@ namespace IrrigationDesign.Tests
         [Fact]
         public void WetEarthPressureFollowsTheGroundWaterTable()
         {
-            // h1 = 1.4 + 0.45/2 = 1.625, Ka = 0.406.
+            // h1 = 1.4 + 0.45/2 = 1.625, Ka = 0.406; h = 7 - 5.5 = 1.5, no water head.
             Assert.Equal(WetEarthPressure.LocationOfGWT.On, WetEarthPressure.locationOfGwt);
             Assert.Equal(0, WetEarthPressure.h_);
-            Assert.Equal(2.721, WetEarthPressure.e1);
+            Assert.Equal(1.096, WetEarthPressure.e1);
 
-            // h = 1, h' = 1.625 - 1; e1 = 0.406×1.8×1 + 0.406×0.8×0.625 + 1.625.
+            // h = 1, h' = 1.625 - 1; e1 = 0.406×1.8×1 + 0.406×0.8×0.625 + 0.625.
             Soil.GroundWaterLevel = 6;
             Assert.Equal(WetEarthPressure.LocationOfGWT.Above, WetEarthPressure.locationOfGwt);
             Assert.Equal(2.85, WetEarthPressure.h2, 9);
-            Assert.Equal(2.559, WetEarthPressure.e1);
+            Assert.Equal(1.559, WetEarthPressure.e1);
 
-            // h = 2, h' = 2 - 1.625, h2 = 2.85 - 0.375; e1 = 0.406×1.8×2 + 0.406×0.8×0.375 + 1.625.
+            // h = 2, h' = 2 - 1.625, h2 = 2.85 - 0.375; e1 = 0.406×1.8×2 + 0.406×0.8×0.375 + 0.375.
             Soil.GroundWaterLevel = 5;
             Assert.Equal(WetEarthPressure.LocationOfGWT.Below, WetEarthPressure.locationOfGwt);
             Assert.Equal(2.475, WetEarthPressure.h2);
-            Assert.Equal(3.208, WetEarthPressure.e1);
+            Assert.Equal(1.958, WetEarthPressure.e1);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace IrrigationDesign.Tests
 
                 Inputs.Defaults();
                 Manager.FilePath = null;
-                new OpenManager(path).Open();
+                Assert.True(new OpenManager(path).Open());
 
                 Assert.Equal(5.5, CanalSection.B);
                 Assert.False(LiveLoad.Lorry);

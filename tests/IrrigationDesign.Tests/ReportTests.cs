@@ -86,6 +86,8 @@ namespace IrrigationDesign.Tests
             Assert.Equal(0.3, StrucDesign.t2);
             HydDesign.h = 2.4;
             Assert.Equal(0.45, StrucDesign.t2, 9);
+            // K = (I2×h)/(I1×s) on the centre lines: (0.759×2.85)/(0.225×0.7).
+            Assert.Equal(13.734, StrucDesign.K);
         }
 
         [Fact]

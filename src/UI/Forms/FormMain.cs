@@ -166,7 +166,15 @@ namespace IrrigationDesign.UI.Forms
             {
                 if (dialog.ShowDialog(this) != DialogResult.OK)
                     return;
-                new OpenManager(dialog.FileName).Open();
+                // A file that fails part way has set only some values: the boxes still hold the
+                // project shown, so it is written back, with the precision from before.
+                int precision = FormSettings.Precision;
+                if (!new OpenManager(dialog.FileName).Open())
+                {
+                    FormSettings.Precision = precision;
+                    ApplyInputs();
+                    return;
+                }
             }
             ShowInputs();
             textReport.Text = Report();
