@@ -24,9 +24,10 @@ namespace IrrigationDesign.Classes.Manager
                 {
                     string fullpath = saveFileDialog.FileName;
 
-                    // An unregistered family name gives an undefined index, and iTextSharp then
-                    // falls back to its default font.
-                    Font bodyFont = new Font(Font.GetFamilyIndex("Segon UI"), 14, Font.ITALIC, BaseColor.DarkGray);
+                    // The system's font folders are registered so that Segoe UI is found where it
+                    // is installed; where it is not, iTextSharp falls back to its default font.
+                    FontFactory.RegisterDirectories();
+                    Font bodyFont = FontFactory.GetFont("Segoe UI", 14, Font.ITALIC, BaseColor.DarkGray);
 
                     using (Document doc = new Document(PageSize.A4, 40, 40, 30, 3))
                     {
