@@ -39,10 +39,10 @@ namespace IrrigationDesign.Classes.Design
             get
             {
                 // Drop is h + 0.1 - Yds whenever h reaches either depth; with h = 1.8 and Yds =
-                // 1.5 the drop is 0.4 m. If h reaches only Yus and Yds > h + 0.1, the result is
-                // negative.
+                // 1.5 the drop is 0.4 m. It is never below 0, so the drop level never rises above
+                // the bed.
                 if (h >= CanalSection.Yds || h >= CanalSection.Yus)
-                    return Round(h + 0.1 - CanalSection.Yds);
+                    return Round(Math.Max(h + 0.1 - CanalSection.Yds, 0));
                 else
                     return 0;
             }
